@@ -47,9 +47,8 @@ namespace Welvidor.ToolboxInstaller71
 		public Program()
 		{
 			// Binds to version 7.1 of the environment only; if that ProgID is not registered,
-			// GetTypeFromProgID returns null and CreateInstance throws before any task runs.
-			Type foo = Type.GetTypeFromProgID("VisualStudio.DTE.7.1");
-			DesignTimeEnvironment = (DTE)Activator.CreateInstance(foo,true);
+			// CreateObject throws before any task runs.
+			DesignTimeEnvironment = (DTE)Microsoft.VisualBasic.Interaction.CreateObject("VisualStudio.DTE.7.1");
 		}
 
 		static ArrayList InstallTaskList = new ArrayList();

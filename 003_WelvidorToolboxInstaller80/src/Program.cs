@@ -116,10 +116,9 @@ namespace Welvidor.ToolboxInstaller80
 		public Program()
 		{
 			// Install into the build version of Visual Studio 2005
-			System.Type type = System.Type.GetTypeFromProgID("VisualStudio.DTE.8.0");
 			// Each run starts a new instance of the environment through its ProgID. If the ProgID
-			// is not registered, type is null and this call throws.
-			DesignTimeEnvironment = (EnvDTE.DTE)System.Activator.CreateInstance(type, true);
+			// is not registered, this call throws.
+			DesignTimeEnvironment = (EnvDTE.DTE)Microsoft.VisualBasic.Interaction.CreateObject("VisualStudio.DTE.8.0");
 		}
 		/// <summary>
         /// Destructor for the installer.

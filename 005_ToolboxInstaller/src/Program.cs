@@ -10,11 +10,13 @@ namespace ToolboxInstaller
         [STAThread]
         static void Main(string[] args)
         {
-            // A trailing backslash is ensured so helper file names can be appended directly.
+            // A trailing directory separator (a backslash on Windows) is ensured so helper file
+            // names can be appended directly.
             string tmp = Application.StartupPath;
-            if (tmp.Substring(tmp.Length - 1) != "\\")
+            string separator = System.IO.Path.DirectorySeparatorChar.ToString();
+            if (tmp.Substring(tmp.Length - 1) != separator)
             {
-                tmp += "\\";
+                tmp += separator;
             }
             
             // Arguments are rebuilt into one command line for every helper; any argument
