@@ -194,7 +194,6 @@ namespace OutlookSample {
         private Label shortcutsAddNewShortcutLabel;
         private Label shortcutsAddNewGroupLabel;
         private PaneVerticalBarItemButton contactsPaneVerticalBarItemButton;
-        private System.ComponentModel.IContainer components;
 
         private Control _activeNavPaneControl = null;
         private TreeNode _activeNavPaneControlSelectedNode = null;
