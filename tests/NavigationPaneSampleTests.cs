@@ -74,6 +74,8 @@ namespace Welvidor.Tests
 				Assert.False(navPane.OptionBarVisible);
 				Assert.True(mail.Height > height);
 				Assert.Contains("OptionBarVisibleChanged navPane", Log(form, "navPaneEventListView"));
+				Ui.Field<PaneVerticalBarItemButton>(form, "tasksNavPaneVerticalBarItemButton").Alignment = System.Windows.Forms.VisualStyles.VerticalAlignment.Bottom;
+				Assert.Contains("AlignmentChanged tasksNavPaneVerticalBarItemButton", Log(form, "navPaneEventListView"));
 
 				var pane = Ui.Field<Pane>(form, "pane");
 				Ui.Field<TabControl>(form, "formTabControl").SelectedIndex = 1;

@@ -460,7 +460,7 @@ namespace NavigationPane
       this.contactsNavPaneVerticalBarItemButton.FontSmoothingTypeChanged += new System.EventHandler(this.contactsNavPaneVerticalBarItemButton_FontSmoothingTypeChanged);
       this.contactsNavPaneVerticalBarItemButton.ToolTipTextChanged += new System.EventHandler(this.contactsNavPaneVerticalBarItemButton_ToolTipTextChanged);
       this.contactsNavPaneVerticalBarItemButton.TextChanged += new System.EventHandler(this.contactsNavPaneVerticalBarItemButton_TextChanged);
-      this.contactsNavPaneVerticalBarItemButton.AlignmentChanged += new System.EventHandler(this.contactsNavPaneTitleBarItemLabel_AlignmentChanged);
+      this.contactsNavPaneVerticalBarItemButton.AlignmentChanged += new System.EventHandler(this.contactsNavPaneVerticalBarItemButton_AlignmentChanged);
       this.contactsNavPaneVerticalBarItemButton.FontChanged += new System.EventHandler(this.contactsNavPaneVerticalBarItemButton_FontChanged);
       this.contactsNavPaneVerticalBarItemButton.HeightChanged += new System.EventHandler(this.contactsNavPaneVerticalBarItemButton_HeightChanged);
       this.contactsNavPaneVerticalBarItemButton.StyleChanged += new System.EventHandler(this.contactsNavPaneVerticalBarItemButton_StyleChanged);
@@ -529,7 +529,7 @@ namespace NavigationPane
       this.tasksNavPaneVerticalBarItemButton.FontSmoothingTypeChanged += new System.EventHandler(this.tasksNavPaneVerticalBarItemButton_FontSmoothingTypeChanged);
       this.tasksNavPaneVerticalBarItemButton.ToolTipTextChanged += new System.EventHandler(this.tasksNavPaneVerticalBarItemButton_ToolTipTextChanged);
       this.tasksNavPaneVerticalBarItemButton.TextChanged += new System.EventHandler(this.tasksNavPaneVerticalBarItemButton_TextChanged);
-      this.tasksNavPaneVerticalBarItemButton.AlignmentChanged += new System.EventHandler(this.tasksNavPaneTitleBarItemLabel_AlignmentChanged);
+      this.tasksNavPaneVerticalBarItemButton.AlignmentChanged += new System.EventHandler(this.tasksNavPaneVerticalBarItemButton_AlignmentChanged);
       this.tasksNavPaneVerticalBarItemButton.FontChanged += new System.EventHandler(this.tasksNavPaneVerticalBarItemButton_FontChanged);
       this.tasksNavPaneVerticalBarItemButton.HeightChanged += new System.EventHandler(this.tasksNavPaneVerticalBarItemButton_HeightChanged);
       this.tasksNavPaneVerticalBarItemButton.StyleChanged += new System.EventHandler(this.tasksNavPaneVerticalBarItemButton_StyleChanged);
@@ -1514,6 +1514,11 @@ namespace NavigationPane
       AddEventToListView("WidthChanged", "contactsNavPaneTitleBarItemLabel", this.navPaneEventListView);
     }
 
+    private void contactsNavPaneVerticalBarItemButton_AlignmentChanged(object sender, System.EventArgs e)
+    {
+      AddEventToListView("AlignmentChanged", "contactsNavPaneVerticalBarItemButton", this.navPaneEventListView);
+    }
+
     private void contactsNavPaneVerticalBarItemButton_AutoSizeChanged(object sender, System.EventArgs e)
     {
       AddEventToListView("AutoSizeChanged", "contactsNavPaneVerticalBarItemButton", this.navPaneEventListView);
@@ -1672,6 +1677,11 @@ namespace NavigationPane
     private void tasksNavPaneTitleBarItemLabel_WidthChanged(object sender, System.EventArgs e)
     {
       AddEventToListView("WidthChanged", "tasksNavPaneTitleBarItemLabel", this.navPaneEventListView);
+    }
+
+    private void tasksNavPaneVerticalBarItemButton_AlignmentChanged(object sender, System.EventArgs e)
+    {
+      AddEventToListView("AlignmentChanged", "tasksNavPaneVerticalBarItemButton", this.navPaneEventListView);
     }
 
     private void tasksNavPaneVerticalBarItemButton_AutoSizeChanged(object sender, System.EventArgs e)
