@@ -76,8 +76,9 @@ namespace Welvidor.Windows.NavigationPane
 				_colorScheme = value;
 				if (IsPanelPopupVisible)
 					PanelPopup.Panel.Parent.BackColor = Colors.Border;
-				Invalidate(true);
-				PanelPopup.Panel?.Invalidate(true);
+				InvalidateAll(this);
+				if (PanelPopup.Panel != null)
+					InvalidateAll(PanelPopup.Panel);
 				OnColorSchemeChanged(EventArgs.Empty);
 			}
 		}
@@ -182,6 +183,17 @@ namespace Welvidor.Windows.NavigationPane
 			PanelPopup.Close();
 			Relayout();
 			OnPanelPopupClosed(EventArgs.Empty);
+		}
+
+		/// <summary>
+		/// Has a control and everything inside it paint again, so that groups in the panels take a
+		/// new scheme.
+		/// </summary>
+		private static void InvalidateAll(Control control)
+		{
+			control.Invalidate();
+			foreach (Control child in control.Controls)
+				InvalidateAll(child);
 		}
 
 		internal void OpenPanelPopup(PanePanel panel)
@@ -601,7 +613,7 @@ namespace Welvidor.Windows.NavigationPane
 			{
 				if (target.Value == _pressed || (target.Value == _hot && _pressed == null))
 				{
-					if (target.Value is PaneBarItem || target.Value is PaneTitleBarButton)
+					if (target.Value is PaneVerticalBarItemButton || target.Value is PaneTitleBarButton)
 						FillGradient(g, target.Key, target.Value == _pressed ? colors.ButtonSelectedLight : colors.ButtonHotLight, target.Value == _pressed ? colors.ButtonSelectedDark : colors.ButtonHotDark);
 				}
 				if (target.Value is PaneTitleBarItemLabel)
