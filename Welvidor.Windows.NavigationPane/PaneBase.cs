@@ -425,18 +425,15 @@ namespace Welvidor.Windows.NavigationPane
 			int fillers = 0;
 			foreach (PaneVerticalBarItemButton item in _selectedPanel.VerticalBarItems)
 			{
-				if (item.AutoSize == PaneVerticalBarItemAutoSize.Control)
+				if (item.AutoSize != PaneVerticalBarItemAutoSize.Horizontal)
 					fillers++;
 				else
-					fixedLength += item.AutoSize == PaneVerticalBarItemAutoSize.Horizontal ? Math.Max(ContentLength(item, true), item.MinimumHeight) : item.Height;
+					fixedLength += Math.Max(ContentLength(item, true), item.MinimumHeight);
 			}
 			int y = bar.Y;
 			foreach (PaneVerticalBarItemButton item in _selectedPanel.VerticalBarItems)
 			{
-				if (item.AutoSize == PaneVerticalBarItemAutoSize.Control)
-					item.Height = Math.Max(0, bar.Height - fixedLength) / fillers;
-				else if (item.AutoSize == PaneVerticalBarItemAutoSize.Horizontal)
-					item.Height = ContentLength(item, true);
+				item.Height = item.AutoSize == PaneVerticalBarItemAutoSize.Horizontal ? ContentLength(item, true) : Math.Max(0, bar.Height - fixedLength) / fillers;
 				item.Bounds = new Rectangle(bar.X, y, bar.Width, item.Height);
 				AddTarget(Rectangle.Intersect(item.Bounds, bar), item);
 				y += item.Height;
@@ -449,18 +446,15 @@ namespace Welvidor.Windows.NavigationPane
 			int fillers = 0;
 			foreach (PaneTitleBarItemLabel item in items)
 			{
-				if (item.AutoSize == PaneTitleBarItemAutoSize.Control)
+				if (item.AutoSize != PaneTitleBarItemAutoSize.Horizontal)
 					fillers++;
 				else
-					fixedLength += item.AutoSize == PaneTitleBarItemAutoSize.Horizontal ? Math.Max(ContentLength(item, false), item.MinimumWidth) : item.Width;
+					fixedLength += Math.Max(ContentLength(item, false), item.MinimumWidth);
 			}
 			int x = area.X;
 			foreach (PaneTitleBarItemLabel item in items)
 			{
-				if (item.AutoSize == PaneTitleBarItemAutoSize.Control)
-					item.Width = Math.Max(0, area.Width - fixedLength) / fillers;
-				else if (item.AutoSize == PaneTitleBarItemAutoSize.Horizontal)
-					item.Width = ContentLength(item, false);
+				item.Width = item.AutoSize == PaneTitleBarItemAutoSize.Horizontal ? ContentLength(item, false) : Math.Max(0, area.Width - fixedLength) / fillers;
 				item.Bounds = new Rectangle(x, area.Y, item.Width, area.Height);
 				AddTarget(Rectangle.Intersect(item.Bounds, area), item);
 				x += item.Width;

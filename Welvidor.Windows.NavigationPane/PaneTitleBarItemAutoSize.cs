@@ -1,7 +1,8 @@
 namespace Welvidor.Windows.NavigationPane
 {
 	/// <summary>
-	/// How a title bar item is sized: Control fills the room the other items leave, Horizontal fits its image and text, Vertical keeps its Width.
+	/// How a title bar item is sized: Horizontal fits its image and text; Control and
+	/// Vertical share the room the Horizontal items leave.
 	/// </summary>
 	public enum PaneTitleBarItemAutoSize
 	{

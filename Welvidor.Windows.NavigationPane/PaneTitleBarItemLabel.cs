@@ -43,8 +43,8 @@ namespace Welvidor.Windows.NavigationPane
 		}
 
 		/// <summary>
-		/// The label's width; the pane sets it when AutoSize is Control or Horizontal. It is never
-		/// less than MinimumWidth.
+		/// The label's width; the pane sets it as it lays out its items. It is never less than
+		/// MinimumWidth.
 		/// </summary>
 		public int Width
 		{

@@ -39,8 +39,8 @@ namespace Welvidor.Windows.NavigationPane
 		}
 
 		/// <summary>
-		/// The button's length along the bar; the pane sets it when AutoSize is Control or
-		/// Horizontal. It is never less than MinimumHeight.
+		/// The button's length along the bar; the pane sets it as it lays out its items. It is
+		/// never less than MinimumHeight.
 		/// </summary>
 		public int Height
 		{

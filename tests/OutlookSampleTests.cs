@@ -106,6 +106,8 @@ namespace Welvidor.Tests
 			mailFolders.SelectedNode = MailFolder(1);
 			Assert.Same(F<object>("draftsPanePanel"), detailPane.SelectedPanel);
 			Assert.True(Shows(detailPane, F<object>("draftsPaneTitleBarItemLabel")));
+			// The label's AutoSize is Vertical: it takes the title bar's room beside the buttons.
+			Assert.True(F<PaneTitleBarItemLabel>("draftsPaneTitleBarItemLabel").Width > detailPane.Width - 60);
 			Assert.Null(favoriteFolders.SelectedNode);
 
 			favoriteFolders.SelectedNode = favoriteFolders.Nodes[1];
