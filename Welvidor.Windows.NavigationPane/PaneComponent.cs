@@ -58,10 +58,5 @@ namespace Welvidor.Windows.NavigationPane
 			Pane?.Relayout();
 			changed?.Invoke(this, EventArgs.Empty);
 		}
-
-		public override string ToString()
-		{
-			return _text;
-		}
 	}
 }

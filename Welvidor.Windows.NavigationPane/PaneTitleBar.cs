@@ -91,10 +91,5 @@ namespace Welvidor.Windows.NavigationPane
 			get { return ExpandPanels.IndexOf(_selectedExpandPanel); }
 			set { SelectedExpandPanel = value == -1 ? null : ExpandPanels[value]; }
 		}
-
-		public override string ToString()
-		{
-			return "";
-		}
 	}
 }

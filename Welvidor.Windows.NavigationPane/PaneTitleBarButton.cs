@@ -37,10 +37,5 @@ namespace Welvidor.Windows.NavigationPane
 		{
 			get { return ToolTipText; }
 		}
-
-		public override string ToString()
-		{
-			return "";
-		}
 	}
 }

@@ -24,10 +24,5 @@ namespace Welvidor.Windows.NavigationPane
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public PaneTitleBarExpandButton ExpandTitleBarButton { get; }
-
-		public override string ToString()
-		{
-			return "";
-		}
 	}
 }

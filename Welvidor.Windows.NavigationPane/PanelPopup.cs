@@ -151,11 +151,6 @@ namespace Welvidor.Windows.NavigationPane
 			_host.Bounds = new Rectangle(x, origin.Y, _size.Width, height);
 		}
 
-		public override string ToString()
-		{
-			return "";
-		}
-
 		/// <summary>
 		/// Closes the popup when a mouse button goes down on any control but the popup's and its
 		/// pane's (the pane handles clicks on its own bar).
