@@ -98,6 +98,11 @@ namespace Welvidor.Tests
 				if (detail != null)
 					Assert.Same(F<object>(detail), detailPane.SelectedPanel);
 			}
+			// A panel whose tree is empty is still selected; the detail pane keeps what it shows.
+			F<TreeView>("myContactsTreeView").Nodes.Clear();
+			Ui.Click(navigationPane, F<object>("contactsNavPanePanel"));
+			Assert.Same(F<object>("contactsNavPanePanel"), navigationPane.SelectedPanel);
+			Assert.Same(F<object>("inboxPanePanel"), detailPane.SelectedPanel);
 		}
 
 		[Fact]

@@ -153,7 +153,7 @@ namespace OutlookSample
         }
 
         // If the tree has no nodes, SelectedNode stays null here and is passed on as the event
-        // node.
+        // node, for which TreeView_AfterSelect leaves the detail pane as it is.
         this.TreeView_AfterSelect(myContactsTreeView, new TreeViewEventArgs(myContactsTreeView.SelectedNode, TreeViewAction.Unknown));
 
         detailPane.TitleBar.SelectedExpandPanel = this.contactsPaneTitleBarExpPanel;
@@ -293,7 +293,7 @@ namespace OutlookSample
 
     private void TreeView_AfterSelect(object sender, System.Windows.Forms.TreeViewEventArgs e)
     {
-      if (e.Node.Tag != null && e.Node.Tag is PanePanel)
+      if (e.Node != null && e.Node.Tag != null && e.Node.Tag is PanePanel)
       {
         // Unknown comes from the synthetic calls in SelectedPanelChanged. While the popup is open
         // those are ignored, so merely switching panels inside the popup does not swap the detail
@@ -406,9 +406,13 @@ namespace OutlookSample
       if (sender != null && sender is Label)
       {
         Label linkLabel = (Label)sender;
-        // A new Font is built from the current one. Leaving it restores the bold-only style, which
+        // A new Font is built from the current one, which each label owns and which is disposed
+        // once the label has taken the new one. Leaving it restores the bold-only style, which
         // assumes the labels start out bold.
-        linkLabel.Font = new Font(linkLabel.Font, FontStyle.Bold | FontStyle.Underline);
+        Font font = linkLabel.Font;
+        linkLabel.Font = new Font(font, FontStyle.Bold | FontStyle.Underline);
+        if (linkLabel.Font != font)
+          font.Dispose();
       }
     }
 
@@ -417,7 +421,10 @@ namespace OutlookSample
       if (sender != null && sender is Label)
       {
         Label linkLabel = (Label)sender;
-        linkLabel.Font = new Font(linkLabel.Font, FontStyle.Bold);
+        Font font = linkLabel.Font;
+        linkLabel.Font = new Font(font, FontStyle.Bold);
+        if (linkLabel.Font != font)
+          font.Dispose();
       }
     }
 
