@@ -135,13 +135,22 @@ namespace Welvidor.ToolboxInstaller71
 				app.Initialize();
 				foreach(Task task in InstallTaskList)
 				{
-					if(task.IsUninstallation)
+					// A task that fails is reported and the tasks after it still run.
+					try
 					{
-						app.Uninstall(task.AssemblyPath, task.ToolboxTab);
+						if(task.IsUninstallation)
+						{
+							app.Uninstall(task.AssemblyPath, task.ToolboxTab);
+						}
+						else
+						{
+							app.Install(task.AssemblyPath, task.ToolboxTab);
+						}
 					}
-					else
+					catch(System.Exception e)
 					{
-						app.Install(task.AssemblyPath, task.ToolboxTab);
+						Console.Error.WriteLine("Unable to Install or Uninstall " + task.AssemblyPath + "\n\n" + e.ToString());
+						Environment.ExitCode = 1;
 					}
 				}
 			}

@@ -21,6 +21,8 @@ namespace Welvidor.ToolboxInstaller80
 		private static EnvDTE.DTE DesignTimeEnvironment;
 		/// <summary> A list of the install tasks to complete </summary>
 		private static ArrayList InstallTaskList = new ArrayList();
+		/// <summary> The scratch projects' folders and temp files, deleted once the solution is closed </summary>
+		private ArrayList TemporaryPaths = new ArrayList();
 		/// <summary>
 		/// CoRegisterMessageFilter is an OLE function that allows the runtime to
 		/// filter and handle incoming COM messages.
@@ -95,10 +97,19 @@ namespace Welvidor.ToolboxInstaller80
                 installer.Initialize();
                 foreach(Task task in InstallTaskList)
                 {
-                    if(task.IsUninstallation)
-                        installer.Uninstall(task.AssemblyPath, task.ToolboxTab);
-                    else
-                        installer.Install(task.ProjectTemplate, task.AssemblyPath, task.ToolboxTab);
+                    // A task that fails is reported and the tasks after it still run.
+                    try
+                    {
+                        if(task.IsUninstallation)
+                            installer.Uninstall(task.AssemblyPath, task.ToolboxTab);
+                        else
+                            installer.Install(task.ProjectTemplate, task.AssemblyPath, task.ToolboxTab);
+                    }
+                    catch( System.Exception e )
+                    {
+                        Console.Error.WriteLine("Unable to Install or Uninstall " + task.AssemblyPath + "\n\n" + e.ToString());
+                        Environment.ExitCode = 1;
+                    }
                 }
             }
             finally
@@ -143,8 +154,11 @@ namespace Welvidor.ToolboxInstaller80
 			// Pumps pending window messages so that automation calls and filter callbacks on this
 			// STA thread can proceed between steps.
 			System.Windows.Forms.Application.DoEvents();
-			// Setup a project name to create a new project in the Visual Studio IDE
-			string tempProjectName = System.IO.Path.GetFileNameWithoutExtension(System.IO.Path.GetTempFileName());
+			// Setup a project name to create a new project in the Visual Studio IDE; the temp file
+			// keeps the name taken until Dispose deletes it.
+			string tempFileName = System.IO.Path.GetTempFileName();
+			TemporaryPaths.Add(tempFileName);
+			string tempProjectName = System.IO.Path.GetFileNameWithoutExtension(tempFileName);
 			// Create the full project path (parent dir, project dir, and project name)
 			string tempProjectFileName = string.Format("{0}{1}", System.IO.Path.GetTempPath(), tempProjectName);
 			// We need to access the solution of the currently open project
@@ -154,6 +168,7 @@ namespace Welvidor.ToolboxInstaller80
 			System.Windows.Forms.Application.DoEvents();
 			// Create a project based off the proper project template
 			solution.AddFromTemplate(project_template, tempProjectFileName, tempProjectName, false);
+			TemporaryPaths.Add(tempProjectFileName);
 			System.Windows.Forms.Application.DoEvents();
 			// Access the tool box
 			EnvDTE.Window designTimeWindow = DesignTimeEnvironment.Windows.Item(EnvDTE.Constants.vsWindowKindToolbox);
@@ -322,6 +337,9 @@ namespace Welvidor.ToolboxInstaller80
                 // Passing false closes the scratch solution without saving it. Any failure here is
                 // swallowed by the empty catch.
                 DesignTimeEnvironment.Solution.Close(false);
+                foreach(string path in TemporaryPaths)
+                    if(System.IO.Directory.Exists(path)) System.IO.Directory.Delete(path, true);
+                    else                                 System.IO.File.Delete(path);
                 System.Runtime.InteropServices.Marshal.ReleaseComObject(DesignTimeEnvironment);
 
                 IOleMessageFilter oldFilter;

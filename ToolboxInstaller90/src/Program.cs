@@ -18,6 +18,8 @@ namespace Welvidor.ToolboxInstaller90
 		private static EnvDTE.DTE DesignTimeEnvironment;
 		/// <summary> A list of the install tasks to complete </summary>
 		private static ArrayList InstallTaskList = new ArrayList();
+		/// <summary> The scratch projects' folders and temp files, deleted once the solution is closed </summary>
+		private ArrayList TemporaryPaths = new ArrayList();
 		/// <summary>
 		/// CoRegisterMessageFilter is an OLE function that allows the runtime to
 		/// filter and handle incoming COM messages.
@@ -69,10 +71,19 @@ namespace Welvidor.ToolboxInstaller90
 				installer.Initialize();
 				foreach(Task task in InstallTaskList)
 				{
-					if(task.IsUninstallation)
-						installer.Uninstall(task.AssemblyPath, task.ToolboxTab);
-					else
-						installer.Install(task.ProjectTemplate, task.AssemblyPath, task.ToolboxTab);
+					// A task that fails is reported and the tasks after it still run.
+					try
+					{
+						if(task.IsUninstallation)
+							installer.Uninstall(task.AssemblyPath, task.ToolboxTab);
+						else
+							installer.Install(task.ProjectTemplate, task.AssemblyPath, task.ToolboxTab);
+					}
+					catch(Exception e)
+					{
+						Console.Error.WriteLine("Unable to Install or Uninstall " + task.AssemblyPath + "\n\n" + e.ToString());
+						Environment.ExitCode = 1;
+					}
 				}
 			}
 			finally
@@ -110,10 +121,14 @@ namespace Welvidor.ToolboxInstaller90
 		public void Install(string projectTemplate, string assemblyPath, string toolboxTabName)
 		{
 			Application.DoEvents();
-			string tempProjectName = System.IO.Path.GetFileNameWithoutExtension(System.IO.Path.GetTempFileName());
+			// The temp file keeps the name taken until Dispose deletes it.
+			string tempFileName = System.IO.Path.GetTempFileName();
+			TemporaryPaths.Add(tempFileName);
+			string tempProjectName = System.IO.Path.GetFileNameWithoutExtension(tempFileName);
 			string tempProjectFileName = System.IO.Path.GetTempPath() + tempProjectName;
 			EnvDTE80.Solution2 solution = DesignTimeEnvironment.Solution as EnvDTE80.Solution2;
 			solution.AddFromTemplate(solution.GetProjectTemplate(projectTemplate, "CSharp"), tempProjectFileName, tempProjectName, false);
+			TemporaryPaths.Add(tempProjectFileName);
 			Application.DoEvents();
 			// The first tab whose name is exactly the given one; a new tab when there is none.
 			EnvDTE.ToolBoxTab toolBoxTab = null;
@@ -217,6 +232,9 @@ namespace Welvidor.ToolboxInstaller90
 			{
 				GC.SuppressFinalize(this);
 				DesignTimeEnvironment.Solution.Close(false);
+				foreach(string path in TemporaryPaths)
+					if(System.IO.Directory.Exists(path)) System.IO.Directory.Delete(path, true);
+					else                                 System.IO.File.Delete(path);
 				Marshal.ReleaseComObject(DesignTimeEnvironment);
 				IOleMessageFilter oldFilter;
 				CoRegisterMessageFilter(null, out oldFilter);
