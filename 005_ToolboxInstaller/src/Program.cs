@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Diagnostics;
+using System.Text.RegularExpressions;
 using Microsoft.Win32;
 
 namespace ToolboxInstaller
@@ -20,12 +21,14 @@ namespace ToolboxInstaller
             }
             
             // Arguments are rebuilt into one command line for every helper; any argument
-            // containing a space is wrapped in quotes so it reaches the helper as one argument.
+            // containing a space or a quote is wrapped in quotes so it reaches the helper as one
+            // argument, its quotes escaped and the backslashes before them or before the closing
+            // quote doubled.
             string arstr = string.Empty;
             foreach (string s in args)
             {
-                if (s.Length > 0 && s.IndexOf(" ", 0) > -1)
-                    arstr += "\"" + s + "\" ";
+                if (s.Length > 0 && (s.IndexOf(" ", 0) > -1 || s.IndexOf("\"", 0) > -1))
+                    arstr += "\"" + Regex.Replace(Regex.Replace(s, @"(\\*)""", @"$1$1\"""), @"(\\+)$", "$1$1") + "\" ";
                 else
                     arstr += s + " ";
             }
