@@ -128,8 +128,13 @@ namespace Welvidor.ToolboxInstaller80
 		{
 			// Install into the build version of Visual Studio 2005
 			// Each run starts a new instance of the environment through its ProgID. If the ProgID
-			// is not registered, this call throws.
+			// is not registered, this call throws. Built with VS90, this is ToolboxInstaller90, for
+			// Visual Studio 2008.
+#if VS90
+			DesignTimeEnvironment = (EnvDTE.DTE)Microsoft.VisualBasic.Interaction.CreateObject("VisualStudio.DTE.9.0");
+#else
 			DesignTimeEnvironment = (EnvDTE.DTE)Microsoft.VisualBasic.Interaction.CreateObject("VisualStudio.DTE.8.0");
+#endif
 		}
 		/// <summary>
         /// Destructor for the installer.
