@@ -32,7 +32,6 @@ namespace Welvidor.Windows.NavigationPane
 		private int _visibleButtons = 4;
 		private bool _splitterBarVisible = true;
 		private bool _optionBarVisible = true;
-		private ToolStripRenderMode _menuStyle = ToolStripRenderMode.ManagerRenderMode;
 		private Rectangle _splitterBounds;
 		private Rectangle _optionBarBounds;
 		private int _dragY = -1;
@@ -150,13 +149,12 @@ namespace Welvidor.Windows.NavigationPane
 		[DefaultValue(ToolStripRenderMode.ManagerRenderMode)]
 		public ToolStripRenderMode MenuStyle
 		{
-			get { return _menuStyle; }
+			get { return _menu.RenderMode; }
 			set
 			{
-				if (value == _menuStyle)
+				if (value == _menu.RenderMode)
 					return;
 				_menu.RenderMode = value;
-				_menuStyle = value;
 				MenuStyleChanged?.Invoke(this, EventArgs.Empty);
 			}
 		}
@@ -335,7 +333,7 @@ namespace Welvidor.Windows.NavigationPane
 				foreach (KeyValuePair<Rectangle, NavigationPanePanel> button in _largeButtons)
 				{
 					Rectangle r = button.Key;
-					PaintButtonBack(g, r, button.Value, colors);
+					PaintButtonBack(g, r, button.Value, true, colors);
 					g.DrawLine(border, r.X, r.Y, r.Right, r.Y);
 					NavigationPaneButton b = button.Value.Button;
 					int x = r.X + 6;
@@ -355,7 +353,7 @@ namespace Welvidor.Windows.NavigationPane
 					g.DrawLine(border, _optionBarBounds.X, _optionBarBounds.Y, _optionBarBounds.Right, _optionBarBounds.Y);
 					foreach (KeyValuePair<Rectangle, NavigationPanePanel> button in _smallButtons)
 					{
-						PaintButtonBack(g, button.Key, button.Value, colors);
+						PaintButtonBack(g, button.Key, button.Value, false, colors);
 						NavigationPaneButton b = button.Value.Button;
 						if (b.SmallImage != null)
 							DrawImage(g, b.SmallImage, b.SmallImageTransparentColor, new Rectangle(button.Key.X + 4, button.Key.Y + 8, 16, 16));
@@ -369,13 +367,13 @@ namespace Welvidor.Windows.NavigationPane
 		/// <summary>
 		/// The selected panel's button is drawn selected, the one under the mouse hot.
 		/// </summary>
-		private void PaintButtonBack(Graphics g, Rectangle r, NavigationPanePanel panel, ColorTable colors)
+		private void PaintButtonBack(Graphics g, Rectangle r, NavigationPanePanel panel, bool large, ColorTable colors)
 		{
 			if (panel == PressedTarget || (panel == SelectedPanel && panel != HotTarget))
 				FillGradient(g, r, colors.ButtonSelectedLight, colors.ButtonSelectedDark);
 			else if (panel == HotTarget || panel == SelectedPanel)
 				FillGradient(g, r, colors.ButtonHotLight, colors.ButtonHotDark);
-			else if (_largeButtons.Exists(button => button.Value == panel))
+			else if (large)
 				FillGradient(g, r, colors.ButtonLight, colors.ButtonDark);
 		}
 

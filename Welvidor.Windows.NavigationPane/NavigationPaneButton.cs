@@ -52,12 +52,5 @@ namespace Welvidor.Windows.NavigationPane
 			get { return _visible; }
 			set { Set(ref _visible, value, VisibleChanged); }
 		}
-
-		internal NavigationPanePanel Panel;
-
-		internal override PaneBase Pane
-		{
-			get { return Panel?.Owner; }
-		}
 	}
 }

@@ -37,9 +37,7 @@ namespace Welvidor.Windows.NavigationPane
 			{
 				if (value == _expanded)
 					return;
-				CancelEventArgs e = new CancelEventArgs();
-				ExpandedChanging?.Invoke(this, e);
-				if (e.Cancel)
+				if (!PaneBase.RaiseChanging(e => ExpandedChanging?.Invoke(this, e)))
 					return;
 				_expanded = value;
 				Height = value ? _expandedHeight : TitleHeight;
@@ -127,8 +125,7 @@ namespace Welvidor.Windows.NavigationPane
 			ColorTable colors = ColorTable.For(Scheme);
 			Graphics g = e.Graphics;
 			Rectangle title = new Rectangle(0, 0, Width, TitleHeight);
-			using (Brush back = new System.Drawing.Drawing2D.LinearGradientBrush(title, colors.GroupLight, colors.GroupDark, System.Drawing.Drawing2D.LinearGradientMode.Vertical))
-				g.FillRectangle(back, title);
+			PaneBase.FillGradient(g, title, colors.GroupLight, colors.GroupDark);
 			using (Pen pen = new Pen(colors.TitleBarText, 2))
 			{
 				// A triangle-like chevron: pointing down while expanded, right while collapsed.

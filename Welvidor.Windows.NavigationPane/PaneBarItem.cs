@@ -39,18 +39,6 @@ namespace Welvidor.Windows.NavigationPane
 			set { Set(ref _toolTipText, value ?? "", ToolTipTextChanged); }
 		}
 
-		internal PanePanel Panel;
-
-		internal override PaneBase Pane
-		{
-			get { return Panel?.Owner; }
-		}
-
-		/// <summary>
-		/// The item's place on its bar, set when the pane lays out.
-		/// </summary>
-		internal Rectangle Bounds;
-
 		internal void PerformClick()
 		{
 			Click?.Invoke(this, EventArgs.Empty);

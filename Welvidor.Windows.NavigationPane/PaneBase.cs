@@ -221,7 +221,7 @@ namespace Welvidor.Windows.NavigationPane
 		/// <summary>
 		/// Raises a Changing event and tells whether the change may go on.
 		/// </summary>
-		internal bool RaiseChanging(Action<CancelEventArgs> raise)
+		internal static bool RaiseChanging(Action<CancelEventArgs> raise)
 		{
 			CancelEventArgs e = new CancelEventArgs();
 			raise(e);
@@ -397,8 +397,6 @@ namespace Welvidor.Windows.NavigationPane
 			int bottom = Height - 1 - LayoutFooter(new Rectangle(1, top, width, Height - 1 - top));
 			foreach (PanePanel panel in _panels)
 			{
-				if (panel == PanelPopup.Panel)
-					continue;
 				bool shown = panel == _selectedPanel;
 				if (shown)
 					panel.Bounds = new Rectangle(1, top, width, Math.Max(0, bottom - top));
@@ -434,8 +432,7 @@ namespace Welvidor.Windows.NavigationPane
 			foreach (PaneVerticalBarItemButton item in _selectedPanel.VerticalBarItems)
 			{
 				item.Height = item.AutoSize == PaneVerticalBarItemAutoSize.Horizontal ? ContentLength(item, true) : Math.Max(0, bar.Height - fixedLength) / fillers;
-				item.Bounds = new Rectangle(bar.X, y, bar.Width, item.Height);
-				AddTarget(Rectangle.Intersect(item.Bounds, bar), item);
+				AddTarget(Rectangle.Intersect(new Rectangle(bar.X, y, bar.Width, item.Height), bar), item);
 				y += item.Height;
 			}
 		}
@@ -455,8 +452,7 @@ namespace Welvidor.Windows.NavigationPane
 			foreach (PaneTitleBarItemLabel item in items)
 			{
 				item.Width = item.AutoSize == PaneTitleBarItemAutoSize.Horizontal ? ContentLength(item, false) : Math.Max(0, area.Width - fixedLength) / fillers;
-				item.Bounds = new Rectangle(x, area.Y, item.Width, area.Height);
-				AddTarget(Rectangle.Intersect(item.Bounds, area), item);
+				AddTarget(Rectangle.Intersect(new Rectangle(x, area.Y, item.Width, area.Height), area), item);
 				x += item.Width;
 			}
 		}
@@ -694,7 +690,7 @@ namespace Welvidor.Windows.NavigationPane
 			}
 		}
 
-		protected static void FillGradient(Graphics g, Rectangle r, Color light, Color dark)
+		internal static void FillGradient(Graphics g, Rectangle r, Color light, Color dark)
 		{
 			if (r.Width <= 0 || r.Height <= 0)
 				return;

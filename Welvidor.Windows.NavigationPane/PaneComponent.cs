@@ -42,9 +42,17 @@ namespace Welvidor.Windows.NavigationPane
 		}
 
 		/// <summary>
+		/// The panel that holds this item or button, if any.
+		/// </summary>
+		internal PanePanel Panel;
+
+		/// <summary>
 		/// The pane that shows this item, if any.
 		/// </summary>
-		internal abstract PaneBase Pane { get; }
+		internal PaneBase Pane
+		{
+			get { return Panel?.Owner; }
+		}
 
 		/// <summary>
 		/// Stores a new value, and only when it differs has the pane lay out again and raises the

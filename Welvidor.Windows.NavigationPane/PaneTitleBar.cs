@@ -35,7 +35,7 @@ namespace Welvidor.Windows.NavigationPane
 			get { return _expanded; }
 			set
 			{
-				if (value == _expanded || !_owner.RaiseChanging(_owner.OnTitleBarExpandedChanging))
+				if (value == _expanded || !PaneBase.RaiseChanging(_owner.OnTitleBarExpandedChanging))
 					return;
 				_expanded = value;
 				_owner.Relayout();
@@ -74,7 +74,7 @@ namespace Welvidor.Windows.NavigationPane
 			get { return _selectedExpandPanel; }
 			set
 			{
-				if (value == _selectedExpandPanel || !_owner.RaiseChanging(_owner.OnSelectedTitleBarExpandPanelChanging))
+				if (value == _selectedExpandPanel || !PaneBase.RaiseChanging(_owner.OnSelectedTitleBarExpandPanelChanging))
 					return;
 				_selectedExpandPanel = value;
 				_owner.Relayout();

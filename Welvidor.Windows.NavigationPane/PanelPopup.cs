@@ -116,7 +116,7 @@ namespace Welvidor.Windows.NavigationPane
 			Panel.Dock = DockStyle.Fill;
 			Panel.Visible = true;
 			_host.Controls.Add(Panel);
-			_host.BackColor = ColorTable.For(_owner.ColorScheme).Border;
+			_host.BackColor = _owner.Colors.Border;
 			top.Controls.Add(_host);
 			IsOpen = true;
 			Place();

@@ -9,33 +9,13 @@ namespace Welvidor.Windows.SampleControls
 	/// The calendar's day view: a header with today's date over half-hour rows, each hour written
 	/// at the left, from the start of the working day down.
 	/// </summary>
-	public class CalendarPanel : Panel
+	public class CalendarPanel : ColorSchemePanel
 	{
 		private const int HeaderHeight = 24, RowHeight = 20, HourWidth = 48, FirstHour = 8;
-		private ColorScheme colorScheme;
-
-		public CalendarPanel()
-		{
-			SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
-			BackColor = SystemColors.Window;
-		}
-
-		/// <summary>
-		/// The scheme the header, the hour column and the lines paint in.
-		/// </summary>
-		public ColorScheme ColorScheme
-		{
-			get { return colorScheme; }
-			set
-			{
-				colorScheme = value;
-				Invalidate();
-			}
-		}
 
 		protected override void OnPaint(PaintEventArgs e)
 		{
-			ColorTable colors = ColorTable.For(colorScheme);
+			ColorTable colors = ColorTable.For(ColorScheme);
 			Graphics graphics = e.Graphics;
 			Rectangle header = new Rectangle(0, 0, Width, HeaderHeight);
 			ColorSchemeRenderer.FillGradient(graphics, header, colors.TitleBarLight, colors.TitleBarDark);

@@ -45,8 +45,7 @@ namespace Welvidor.Windows.SampleControls
 					case Splitter splitter: splitter.ColorScheme = scheme; break;
 					case MonthCalendar monthCalendar: monthCalendar.ColorScheme = scheme; break;
 					case ColorSchemeListView listView: listView.ColorScheme = scheme; break;
-					case CalendarPanel calendarPanel: calendarPanel.ColorScheme = scheme; break;
-					case ToDoBarPanel toDoBarPanel: toDoBarPanel.ColorScheme = scheme; break;
+					case ColorSchemePanel panel: panel.ColorScheme = scheme; break;
 				}
 				PassOn(control.Controls, scheme);
 			}

@@ -53,11 +53,6 @@ namespace Welvidor.Windows.SampleControls
 			}
 		}
 
-		protected override void OnRenderButtonBackground(ToolStripItemRenderEventArgs e)
-		{
-			PaintItemBackground(e);
-		}
-
 		protected override void OnRenderDropDownButtonBackground(ToolStripItemRenderEventArgs e)
 		{
 			PaintItemBackground(e);

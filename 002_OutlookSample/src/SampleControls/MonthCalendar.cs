@@ -54,7 +54,12 @@ namespace Welvidor.Windows.SampleControls
 			Font font = Font;
 			while (!LineFits(font) && font.Size > 6)
 			{
-				font = new Font(font.FontFamily, font.Size - 0.25F, font.Style, font.Unit);
+				Font smaller = new Font(font.FontFamily, font.Size - 0.25F, font.Style, font.Unit);
+				if (font != Font)
+				{
+					font.Dispose();
+				}
+				font = smaller;
 			}
 			if (font != Font)
 			{

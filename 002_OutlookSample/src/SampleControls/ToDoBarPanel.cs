@@ -9,34 +9,14 @@ namespace Welvidor.Windows.SampleControls
 	/// The to-do bar's area: a header with today's date, an "Appointments" caption over the day's
 	/// appointments, and a "Tasks" caption over the task list that the form places below it.
 	/// </summary>
-	public class ToDoBarPanel : Panel
+	public class ToDoBarPanel : ColorSchemePanel
 	{
 		// The form places its task list at y = 184, so the tasks caption ends just above it.
 		private const int CaptionHeight = 20, AppointmentsTop = 28, TasksTop = 160;
-		private ColorScheme colorScheme;
-
-		public ToDoBarPanel()
-		{
-			SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
-			BackColor = SystemColors.Window;
-		}
-
-		/// <summary>
-		/// The scheme the header and the captions paint in.
-		/// </summary>
-		public ColorScheme ColorScheme
-		{
-			get { return colorScheme; }
-			set
-			{
-				colorScheme = value;
-				Invalidate();
-			}
-		}
 
 		protected override void OnPaint(PaintEventArgs e)
 		{
-			ColorTable colors = ColorTable.For(colorScheme);
+			ColorTable colors = ColorTable.For(ColorScheme);
 			Rectangle header = new Rectangle(0, 0, Width, CaptionHeight + 2);
 			ColorSchemeRenderer.FillGradient(e.Graphics, header, colors.TitleBarLight, colors.TitleBarDark);
 			using (Font bold = new Font(Font, FontStyle.Bold))
