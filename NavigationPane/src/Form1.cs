@@ -80,10 +80,9 @@ namespace NavigationPane
     private Welvidor.Windows.Common.Line panePropertiesLine;
     private Welvidor.Windows.Common.Line panePreviewLine;
  
-	  /// """<summary>
+	  /// <summary>
 	  /// Required designer variable.
 	  /// </summary>
-  	/// """
     private System.ComponentModel.Container components = null;
 
     /// <summary>
@@ -119,10 +118,9 @@ namespace NavigationPane
       this.navPaneGroupPropGrid.ToolbarVisible = true;
     }
 
-    /// """<summary>
+    /// <summary>
     /// Clean up any resources being used.
     /// </summary>
-    /// """
     protected override void Dispose(bool disposing)
     {
       // Only managed components are released, and only on an explicit dispose. The base call runs
@@ -138,11 +136,10 @@ namespace NavigationPane
     }
 
     #region Windows Form Designer generated code
-    /// """<summary>
+    /// <summary>
     /// Required method for Designer support - do not modify
     /// the contents of this method with the code editor.
     /// </summary>
-    /// """
     private void InitializeComponent()
     {
       System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Form1));
@@ -1158,10 +1155,9 @@ namespace NavigationPane
     }
     #endregion
 
-    /// """<summary>
+    /// <summary>
     /// The main entry point for the application.
     /// </summary>
-    /// """
     [STAThread]
     static void Main() 
     {
