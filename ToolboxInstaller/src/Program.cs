@@ -13,11 +13,11 @@ namespace ToolboxInstaller
         {
             // A trailing directory separator (a backslash on Windows) is ensured so helper file
             // names can be appended directly.
-            string tmp = Application.StartupPath;
+            string startupPath = Application.StartupPath;
             string separator = System.IO.Path.DirectorySeparatorChar.ToString();
-            if (tmp.Substring(tmp.Length - 1) != separator)
+            if (startupPath.Substring(startupPath.Length - 1) != separator)
             {
-                tmp += separator;
+                startupPath += separator;
             }
             
             // Arguments are rebuilt into one command line for every helper; any argument
@@ -39,7 +39,7 @@ namespace ToolboxInstaller
             RegistryKey rk = Registry.ClassesRoot.OpenSubKey("VisualStudio.DTE.7.1\\CLSID");
             if (rk != null && rk.GetValue("").ToString().Length > 0)
             {
-                LaunchApp(tmp + "ToolboxInstaller71.exe", arstr);
+                LaunchApp(startupPath + "ToolboxInstaller71.exe", arstr);
             }
             if (rk != null)
             {
@@ -49,7 +49,7 @@ namespace ToolboxInstaller
             RegistryKey rk2 = Registry.ClassesRoot.OpenSubKey("VisualStudio.DTE.8.0\\CLSID");
             if (rk2 != null && rk2.GetValue("").ToString().Length > 0)
             {
-                LaunchApp(tmp + "ToolboxInstaller80.exe", arstr);
+                LaunchApp(startupPath + "ToolboxInstaller80.exe", arstr);
             }
             if (rk2 != null)
             {
@@ -59,7 +59,7 @@ namespace ToolboxInstaller
             RegistryKey rk3 = Registry.ClassesRoot.OpenSubKey("VisualStudio.DTE.9.0\\CLSID");
             if (rk3 != null && rk3.GetValue("").ToString().Length > 0)
             {
-                LaunchApp(tmp + "ToolboxInstaller90.exe", arstr);
+                LaunchApp(startupPath + "ToolboxInstaller90.exe", arstr);
             }
             if (rk3 != null)
             {

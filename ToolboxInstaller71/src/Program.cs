@@ -176,7 +176,7 @@ namespace Welvidor.ToolboxInstaller71
 			// Get ToolBox Object
 			//
 
-			Window window = DesignTimeEnvironment.Windows.Item("{B1E99781-AB81-11D0-B683-00AA00A3EE26}");
+			Window window = DesignTimeEnvironment.Windows.Item(Constants.vsWindowKindToolbox);
 			ToolBox ToolBox = (ToolBox)window.Object;
 
 			//
@@ -258,7 +258,7 @@ namespace Welvidor.ToolboxInstaller71
 			// Get ToolBox Object
 			//
 
-			Window window = DesignTimeEnvironment.Windows.Item("{B1E99781-AB81-11D0-B683-00AA00A3EE26}");
+			Window window = DesignTimeEnvironment.Windows.Item(Constants.vsWindowKindToolbox);
 			ToolBox ToolBox = (ToolBox)window.Object;
 
 			//
@@ -381,13 +381,11 @@ namespace Welvidor.ToolboxInstaller71
 			// Try to support Busy/Retry Dialogs
 			//
 
-			IOleMessageFilter newFilter = null;
 			IOleMessageFilter oldFilter = null;
 
-			newFilter = this;
 			// The previous filter returned in oldFilter is discarded, so Dispose registers null
 			// rather than restoring it.
-			CoRegisterMessageFilter(newFilter, out oldFilter);
+			CoRegisterMessageFilter(this, out oldFilter);
 		}
 	
 		/// <summary>
@@ -407,13 +405,12 @@ namespace Welvidor.ToolboxInstaller71
 				// Remove the message pending coregistration by releasing 
 				// the filter.
 				//
-				IOleMessageFilter newFilter = null; 
 				IOleMessageFilter oldFilter = null; 
 
 				// Registering a null filter revokes this instance; this must come after the last
 				// call into the environment so busy rejections during Solution.Close are still
 				// retried.
-				CoRegisterMessageFilter(newFilter, out oldFilter);
+				CoRegisterMessageFilter(null, out oldFilter);
 			}
 			catch
 			{
