@@ -8,8 +8,8 @@ using Xunit;
 namespace Welvidor.Tests
 {
 	/// <summary>
-	/// Jobs A1, A2 and B1: the toolbox installers run under mono against the Visual Studio
-	/// stand-in, installing this test assembly, whose toolbox component is InstallerGadget.
+	/// The toolbox installers run under mono against the Visual Studio stand-in, installing this
+	/// test assembly, whose toolbox component is InstallerGadget.
 	/// Each test has its own toolbox files (XDG_DATA_HOME) and temporary folder; the registry
 	/// lives in a folder of the test class's own (MONO_REGISTRY_PATH).
 	/// </summary>
@@ -80,7 +80,7 @@ namespace Welvidor.Tests
 		}
 
 		[Fact]
-		public void A1_InstallPutsTheComponentsOnTheTabOnce()
+		public void InstallPutsTheComponentsOnTheTabOnce()
 		{
 			Run("ToolboxInstaller80.exe", "/i", "\"/t:My Tab\"", Assembly);
 			string[] first = Toolbox("8.0");
@@ -92,7 +92,7 @@ namespace Welvidor.Tests
 		}
 
 		[Fact]
-		public void A2_UninstallRemovesTheComponentsAndTheEmptiedTab()
+		public void UninstallRemovesTheComponentsAndTheEmptiedTab()
 		{
 			Run("ToolboxInstaller71.exe", "/i", "/t:Tab", Assembly);
 			Assert.Contains("\tInstallerGadget", Toolbox("7.1"));
@@ -101,7 +101,7 @@ namespace Welvidor.Tests
 		}
 
 		[Fact]
-		public void B1_InstallsIntoEveryRegisteredVersion()
+		public void InstallsIntoEveryRegisteredVersion()
 		{
 			foreach(string version in new[] { "7.1", "8.0", "9.0" })
 				Register(version, "{" + Guid.NewGuid() + "}");

@@ -7,7 +7,7 @@ using Xunit;
 namespace Welvidor.Tests
 {
 	/// <summary>
-	/// The rules the samples' jobs rest on: cancelled changes, the selected panel's two names, which
+	/// The rules the samples rest on: cancelled changes, the selected panel's two names, which
 	/// buttons a navigation pane shows where, and the popup's automatic size.
 	/// </summary>
 	public class NavigationPaneLibraryTests

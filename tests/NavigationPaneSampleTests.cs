@@ -9,8 +9,8 @@ using Xunit;
 namespace Welvidor.Tests
 {
 	/// <summary>
-	/// Jobs C1 to C3: the NavigationPane sample's three tabs, each with a live control, a property
-	/// grid bound to it and an event log.
+	/// The NavigationPane sample's three tabs, each with a live control, a property grid bound to
+	/// it and an event log.
 	/// </summary>
 	public class NavigationPaneSampleTests
 	{
@@ -63,7 +63,7 @@ namespace Welvidor.Tests
 		}
 
 		[Fact]
-		public void C1_EditingAPropertyInAGridChangesTheControlAndLogsItsEvents()
+		public void EditingAPropertyInAGridChangesTheControlAndLogsItsEvents()
 		{
 			using (Form1 form = Open())
 			{
@@ -93,7 +93,7 @@ namespace Welvidor.Tests
 		}
 
 		[Fact]
-		public void C2_UsingTheLiveControlRaisesTheSameEvents()
+		public void UsingTheLiveControlRaisesTheSameEvents()
 		{
 			using (Form1 form = Open())
 			{
@@ -128,7 +128,7 @@ namespace Welvidor.Tests
 		}
 
 		[Fact]
-		public void C3_ClearEmptiesItsOwnLogAndTheComboBoxPicksTheGroup()
+		public void ClearEmptiesItsOwnLogAndTheComboBoxPicksTheGroup()
 		{
 			using (Form1 form = Open())
 			{

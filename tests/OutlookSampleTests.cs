@@ -12,7 +12,7 @@ namespace Welvidor.Tests
 	using NavigationPane = Welvidor.Windows.NavigationPane.NavigationPane;
 
 	/// <summary>
-	/// Jobs D1 to D9 and the rules they rest on: OutlookSampleForm as built, shown, its controls
+	/// The Outlook sample and the rules it rests on: OutlookSampleForm as built, shown, its controls
 	/// found by name and driven as a user's clicks drive them.
 	/// </summary>
 	public class OutlookSampleTests : IDisposable
@@ -74,7 +74,7 @@ namespace Welvidor.Tests
 		Rectangle OnForm(Control control) => form.RectangleToClient(control.RectangleToScreen(control.ClientRectangle));
 
 		[Fact]
-		public void D1_StartsMaximizedWithMailAndInbox()
+		public void StartsMaximizedWithMailAndInbox()
 		{
 			Assert.Equal(FormWindowState.Maximized, requested);
 			Assert.Same(F<object>("mailNavPanePanel"), navigationPane.SelectedPanel);
@@ -85,7 +85,7 @@ namespace Welvidor.Tests
 		}
 
 		[Fact]
-		public void D2_PanelButtonsSelectTheirPanelsAndTheDetailPaneFollows()
+		public void PanelButtonsSelectTheirPanelsAndTheDetailPaneFollows()
 		{
 			Control calendarPanel = F<Control>("calendarPanel");
 			foreach (var (panel, detail) in new[] { ("calendarNavPanePanel", null), ("contactsNavPanePanel", "contactsPanePanel"),
@@ -106,7 +106,7 @@ namespace Welvidor.Tests
 		}
 
 		[Fact]
-		public void D3_FolderTreesSelectTheDetailPanelAsOneSelection()
+		public void FolderTreesSelectTheDetailPanelAsOneSelection()
 		{
 			mailFolders.SelectedNode = MailFolder(1);
 			Assert.Same(F<object>("draftsPanePanel"), detailPane.SelectedPanel);
@@ -128,7 +128,7 @@ namespace Welvidor.Tests
 		}
 
 		[Fact]
-		public void D4_CollapsedNavigationPaneSelectsFoldersAndOpensItsPopup()
+		public void CollapsedNavigationPaneSelectsFoldersAndOpensItsPopup()
 		{
 			int width = navigationPane.Width;
 			Ui.Click(navigationPane, navigationPane.TitleBar.Buttons.ExpandPaneButton);
@@ -163,7 +163,7 @@ namespace Welvidor.Tests
 		}
 
 		[Fact]
-		public void D5_ExpandTitleBarButtonOpensTheFilterAreaAndPinsWhileABoxHasFocus()
+		public void ExpandTitleBarButtonOpensTheFilterAreaAndPinsWhileABoxHasFocus()
 		{
 			Ui.Click(detailPane, detailPane.TitleBar.Buttons.ExpandTitleBarButton);
 			Assert.True(detailPane.TitleBar.Expanded);
@@ -186,7 +186,7 @@ namespace Welvidor.Tests
 		}
 
 		[Fact]
-		public void D6_ToDoBarCollapsesToTheLeftClosesAndOpensItsPopup()
+		public void ToDoBarCollapsesToTheLeftClosesAndOpensItsPopup()
 		{
 			int right = OnForm(toDoBarPane).Right, width = toDoBarPane.Width;
 			Ui.Click(toDoBarPane, toDoBarPane.TitleBar.Buttons.ExpandPaneButton);
@@ -211,7 +211,7 @@ namespace Welvidor.Tests
 		}
 
 		[Fact]
-		public void D7_TheToolStripsSchemeReachesEveryThemedControl()
+		public void TheToolStripsSchemeReachesEveryThemedControl()
 		{
 			Ui.Click(navigationPane, F<object>("calendarNavPanePanel"));
 			var toolStrip = F<System.Windows.Forms.ToolStrip>("toolStrip");
@@ -238,7 +238,7 @@ namespace Welvidor.Tests
 		}
 
 		[Fact]
-		public void D8_GroupTitlesToggleTheGroupAndResizeAnOpenPopup()
+		public void GroupTitlesToggleTheGroupAndResizeAnOpenPopup()
 		{
 			var favorites = F<NavigationPaneGroup>("favoriteFoldersNavPaneGroup");
 			var mail = F<NavigationPaneGroup>("mailFoldersNavPaneGroup");
@@ -260,7 +260,7 @@ namespace Welvidor.Tests
 		}
 
 		[Fact]
-		public void D9_LinkLabelsUnderlineAndTheMonthCalendarClosesThePopup()
+		public void LinkLabelsUnderlineAndTheMonthCalendarClosesThePopup()
 		{
 			Label label = F<Label>("calendarAddNewGroupLabel");
 			Ui.Invoke(label, "OnMouseEnter", EventArgs.Empty);
