@@ -427,8 +427,8 @@ namespace Welvidor.ToolboxInstaller71
 		public int RetryRejectedCall(IntPtr hTaskCallee, int dwTickCount, int dwRejectType)
 		{
 			// A reject type of 2 means the callee is busy and may accept later, so the call is
-			// retried after 50 milliseconds; any other rejection returns -1, which cancels the
-			// call and surfaces the failure to the caller.
+			// retried at once (COM waits only for 100 or more); any other rejection returns -1,
+			// which cancels the call and surfaces the failure to the caller.
 			if(dwRejectType == 2) return 50;
 			else return -1;
 		}
